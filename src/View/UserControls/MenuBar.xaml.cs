@@ -12,6 +12,7 @@ namespace WpfApp2.View.UserControls
         {
             // Must run before using the named exit item, which XAML creates here.
             InitializeComponent();
+            exit.Click += (sender, e) => Application.Current.Shutdown();
         }
     }
 }
